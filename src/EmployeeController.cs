@@ -30,6 +30,10 @@ namespace TelerikMvcApplication1.Controllers
         {
             try
             {
+                var employee = new Employee();
+                UpdateModel(employee, collection);
+                dbContext.Employees.InsertOnSubmit(employee);
+                dbContext.SubmitChanges();
                 return RedirectToAction("Index");
             }
             catch
@@ -43,7 +47,7 @@ namespace TelerikMvcApplication1.Controllers
  
         public ActionResult Edit(int id)
         {
-            return View();
+            return View(GetEmployees().FirstOrDefault(e => e.EmployeeID == id));
         }
         [GridAction]
         public ActionResult _SelectPostCommentEditing()
@@ -73,6 +77,8 @@ namespace TelerikMvcApplication1.Controllers
         [HttpPost]
         public ActionResult Delete(int id)
         {
+            dbContext.Employees.DeleteOnSubmit(dbContext.Employees.First(e => e.EmployeeID == id));
+            dbContext.SubmitChanges();
             return View(new GridModel(GetEmployees()));
         }
  
@@ -81,9 +87,10 @@ namespace TelerikMvcApplication1.Controllers
         public ActionResult _Insert()
         {
             var employee = new Models.Employee();
-            //Demo only code
             if (TryUpdateModel(employee))
             {
+                dbContext.Employees.InsertOnSubmit(employee);
+                dbContext.SubmitChanges();
             }
             return View(new GridModel(GetEmployees()));
         }
