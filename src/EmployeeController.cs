@@ -30,10 +30,6 @@ namespace TelerikMvcApplication1.Controllers
         {
             try
             {
-                var employee = new Employee();
-                UpdateModel(employee, collection);
-                dbContext.Employees.InsertOnSubmit(employee);
-                dbContext.SubmitChanges();
                 return RedirectToAction("Index");
             }
             catch
@@ -47,7 +43,7 @@ namespace TelerikMvcApplication1.Controllers
  
         public ActionResult Edit(int id)
         {
-            return View(GetEmployees().FirstOrDefault(e => e.EmployeeID == id));
+            return View();
         }
         [GridAction]
         public ActionResult _SelectPostCommentEditing()

@@ -6,10 +6,6 @@ public class SqlServerConnection : SqliteConnection
 {
     public SqlServerConnection(string connectionString) : base(connectionString)
     {
-    }
-    public override void Open()
-    {
-        base.Open();
         CreateFunction("DATEADD", (string unit, long? n, DateTime? date) => n == null ? null : unit == "ms" ? date?.AddMilliseconds(n.Value) : date?.AddDays(n.Value));
     }
     public override SqliteCommand CreateCommand()
@@ -21,12 +17,13 @@ class SqlServerCommand : SqliteCommand
 {
     public override string CommandText
     {
-        get { return base.CommandText; }
         set
         {
-            var top = Regex.Match(value, @"TOP (\(\d+\))");
-            value = Regex.Replace(value, @"TOP \(\d+\)|\r?\n\r?\n|CONVERT\(\w+,|DATEADD\((\w+),", m => m.Value[0] == 'T' ? "" : m.Value[0] == 'C' ? "(" : m.Groups[1].Success ? "DATEADD('" + m.Groups[1] + "'," : ";\n");
-            base.CommandText = value.Replace("SCOPE_IDENTITY()", "last_insert_rowid()").Replace("@@ROWCOUNT", "changes()") + (top.Success ? " LIMIT " + top.Groups[1] : "");
+            value = Regex.Replace(value, @"TOP (\(\d+\))([\s\S]*)", "$2 LIMIT $1");
+            value = Regex.Replace(value, @"CONVERT\(\w+,", "(");
+            value = Regex.Replace(value, @"DATEADD\((\w+),", "DATEADD('$1',");
+            value = Regex.Replace(value, @"\n\s*\n", ";\n");
+            base.CommandText = value.Replace("SCOPE_IDENTITY()", "last_insert_rowid()").Replace("@@ROWCOUNT", "changes()");
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Telerik's grid: answers its Ajax calls with the GridModel as JSON.
+// Stand-in for Telerik's grid: JSON for its Ajax calls.
 using System.Collections;
 using System.Web.Mvc;
 namespace Telerik.Web.Mvc
@@ -16,10 +16,9 @@ namespace Telerik.Web.Mvc
         public string GridName { get; set; }
         public override void OnActionExecuted(ActionExecutedContext filterContext)
         {
-            var view = filterContext.Result as ViewResult;
-            if (view != null)
+            if (filterContext.Exception == null)
             {
-                filterContext.Result = new JsonResult { Data = view.Model };
+                filterContext.Result = new JsonResult { Data = ((ViewResult)filterContext.Result).Model };
             }
         }
     }
