@@ -58,7 +58,7 @@ namespace TelerikMvcApplication1.Controllers
             model.timestamp = Utils.StringToTimestampArray(model.sTimestamp);
             model.startTime = (model.startDateTime - new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, System.DateTime.Today.Day));
             model.endTime = (model.endDateTime - new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, System.DateTime.Today.Day));
-            Employee originalEmployee = dbContext.Employees.FirstOrDefault(e => e.EmployeeID == employeeID);
+            Employee originalEmployee = dbContext.Employees.First(e => e.EmployeeID == employeeID);
             originalEmployee.EndTime = model.endTime;
             originalEmployee.StartTime = model.startTime;
             originalEmployee.Timestamp = model.timestamp;
