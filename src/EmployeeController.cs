@@ -102,8 +102,8 @@ namespace TelerikMvcApplication1.Controllers
                 timestamp = e.Timestamp.ToArray(),
                 startTime = e.StartTime??System.TimeSpan.Zero,
                 endTime = e.EndTime??System.TimeSpan.Zero,
-                startDateTime = (System.DateTime?)(System.DateTime.Today + e.StartTime),
-                endDateTime = (System.DateTime?)(System.DateTime.Today+ e.EndTime),
+                startDateTime = System.DateTime.Today + e.StartTime,
+                endDateTime = System.DateTime.Today + e.EndTime,
                 HomePhone = e.HomePhone,
                 sTimestamp = Utils.TimestampToString(e.Timestamp)
             }).OrderBy(e => e.EmployeeID);
