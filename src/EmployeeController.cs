@@ -56,8 +56,8 @@ namespace TelerikMvcApplication1.Controllers
         public ActionResult _Edit(int employeeID, Models.EmployeeViewModel model)
         {
             model.timestamp = Utils.StringToTimestampArray(model.sTimestamp);
-            model.startTime = (model.startDateTime - new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, System.DateTime.Today.Day));
-            model.endTime = (model.endDateTime - new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, System.DateTime.Today.Day));
+            model.startTime = model.startDateTime - System.DateTime.Today;
+            model.endTime = model.endDateTime - System.DateTime.Today;
             Employee originalEmployee = dbContext.Employees.First(e => e.EmployeeID == employeeID);
             originalEmployee.EndTime = model.endTime;
             originalEmployee.StartTime = model.startTime;
